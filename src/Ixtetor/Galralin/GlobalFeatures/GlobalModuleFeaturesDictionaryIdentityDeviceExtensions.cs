@@ -10,11 +10,11 @@ namespace Ixtetor.Galralin.GlobalFeatures
             // Guards before the GetOrAdd call below, which dereferences modules.
             Check.NotNull(modules, nameof(modules));
 
-            // The key must equal GlobalIdentityDeviceFeatures.ModuleName so that every lookup
-            // resolves to the same single instance. If a different type was stored under this key,
+            // Keyed by GlobalIdentityDeviceFeatures.ModuleName so that every lookup resolves to
+            // the same single instance. If a different type was stored under this key,
             // the `as` cast yields null.
             return modules.GetOrAdd(
-                "GalralinIdentityDevice",
+                GlobalIdentityDeviceFeatures.ModuleName,
                 _ => new GlobalIdentityDeviceFeatures(modules.FeatureManager)
             ) as GlobalIdentityDeviceFeatures;
         }
